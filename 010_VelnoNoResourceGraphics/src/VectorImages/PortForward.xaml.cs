@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace VelnoNo.Resource.Graphics.VectorImages;
+
+public partial class PortForward : UserControl
+{
+    public PortForward()
+    {
+        // Loads the paired XAML; skipping it leaves the markup and its name unapplied.
+        InitializeComponent();
+    }
+}
