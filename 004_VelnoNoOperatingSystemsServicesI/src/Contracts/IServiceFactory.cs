@@ -1,0 +1,5 @@
+namespace VelnoNo.OperatingSystems.Services.Contracts;
+
+public interface IServiceFactory
+{
+}

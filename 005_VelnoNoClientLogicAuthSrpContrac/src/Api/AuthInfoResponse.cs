@@ -1,0 +1,5 @@
+namespace VelnoNo.Api.Contracts.Auth;
+
+public class AuthInfoResponse
+{
+}
