@@ -1,0 +1,13 @@
+namespace VelnoNo.Client.Contracts.Services.Browsing;
+
+public interface IUrlsBrowser
+{
+    string SecureCoreLearnMore { get; }
+
+    string SmartRoutingLearnMore { get; }
+
+    /// <summary>
+    /// Opens the address in the default browser.
+    /// </summary>
+    void BrowseTo(string url);
+}

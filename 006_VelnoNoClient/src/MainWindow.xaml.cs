@@ -1,0 +1,21 @@
+using Microsoft.UI.Xaml;
+using VelnoNo.Client.Services.Activation;
+
+namespace VelnoNo.Client;
+
+/// <summary>
+/// The main window: hosts the main components and is the root of the overlays.
+/// </summary>
+public sealed partial class MainWindow : Window
+{
+    public MainWindowOverlayActivator OverlayActivator { get; }
+
+    public MainWindow()
+    {
+        OverlayActivator = App.GetService<MainWindowOverlayActivator>();
+
+        InitializeComponent();
+
+        OverlayActivator.Initialize(this);
+    }
+}

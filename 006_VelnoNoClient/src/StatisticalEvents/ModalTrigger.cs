@@ -1,0 +1,9 @@
+namespace VelnoNo.StatisticalEvents.Contracts;
+
+/// <summary>
+/// What made the app show an upsell modal.
+/// </summary>
+public enum ModalTrigger
+{
+    SmartRouting,
+}

@@ -1,0 +1,3 @@
+namespace VelnoNo.StatisticalEvents.Contracts;
+
+public record UpsellModalContext(ModalSource ModalSource, ModalTrigger ModalTrigger, string? Reference);

@@ -1,0 +1,6 @@
+namespace VelnoNo.Client.Core.Enums;
+
+public enum UpsellFeatureType
+{
+    MultipleDevices,
+}

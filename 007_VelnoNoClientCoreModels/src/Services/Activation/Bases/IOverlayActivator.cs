@@ -1,0 +1,6 @@
+namespace VelnoNo.Client.Core.Services.Activation.Bases;
+
+public interface IOverlayActivator
+{
+    void CloseOverlay();
+}
