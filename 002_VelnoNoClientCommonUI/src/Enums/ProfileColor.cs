@@ -1,0 +1,11 @@
+namespace VelnoNo.Client.Common.Enums;
+
+public enum ProfileColor
+{
+    Blue,
+    Purple,
+    Green,
+    Red,
+    Orange,
+    Yellow,
+}
