@@ -7,4 +7,8 @@ namespace VelnoNo.Client.Common.UI.Controls.Custom;
 /// </summary>
 public partial class BulletHeaderedContentControl : HeaderedContentControl
 {
+    public BulletHeaderedContentControl()
+    {
+        DefaultStyleKey = typeof(BulletHeaderedContentControl);
+    }
 }

@@ -15,6 +15,11 @@ public partial class UpsellFeatureContentControl : ContentControl
     public static readonly DependencyProperty IllustrationSourceProperty = DependencyProperty.Register(
         nameof(IllustrationSource), typeof(ImageSource), typeof(UpsellFeatureContentControl), new PropertyMetadata(null));
 
+    public UpsellFeatureContentControl()
+    {
+        DefaultStyleKey = typeof(UpsellFeatureContentControl);
+    }
+
     public string Header
     {
         get => (string)GetValue(HeaderProperty);
