@@ -1,5 +1,8 @@
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Input;
+using VelnoNo.Client.Core.Services.Activation;
 using VelnoNo.Client.Services.Activation;
+using Windows.System;
 
 namespace VelnoNo.Client;
 
@@ -17,5 +20,20 @@ public sealed partial class MainWindow : Window
         InitializeComponent();
 
         OverlayActivator.Initialize(this);
+
+        // Ctrl+Shift+D opens the debug tools window.
+        KeyboardAccelerator debugToolsAccelerator = new()
+        {
+            Modifiers = VirtualKeyModifiers.Control | VirtualKeyModifiers.Shift,
+            Key = VirtualKey.D,
+        };
+        debugToolsAccelerator.Invoked += OnDebugToolsAcceleratorInvoked;
+        RootGrid.KeyboardAccelerators.Add(debugToolsAccelerator);
+    }
+
+    private void OnDebugToolsAcceleratorInvoked(KeyboardAccelerator sender, KeyboardAcceleratorInvokedEventArgs args)
+    {
+        App.GetService<IDebugToolsWindowActivator>().Activate();
+        args.Handled = true;
     }
 }
