@@ -31,6 +31,9 @@ public class XamlViewsTests
     [InlineData("002_VelnoNoClientCommonUI/src/Assets/Icons/Profiles/SecurityProfileIcon.xaml")]
     [InlineData("002_VelnoNoClientCommonUI/src/Assets/Icons/Profiles/SpeedProfileIcon.xaml")]
     [InlineData("002_VelnoNoClientCommonUI/src/Assets/Icons/Profiles/StreamingProfileIcon.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Dialogs/NpsSurvey/NpsSurveyShellView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Dialogs/DebugTools/DebugToolsShellView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Dialogs/DebugTools/DebugToolsWindow.xaml")]
     public void View_ResolvesAgainstTheBuiltTypes(string xamlPath)
     {
         IReadOnlyList<string> unresolved = XamlView.FindUnresolved(xamlPath);
