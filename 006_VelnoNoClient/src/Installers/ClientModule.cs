@@ -3,6 +3,7 @@ using VelnoNo.Client.Contracts.Services.Browsing;
 using VelnoNo.Client.Core.Bases;
 using VelnoNo.Client.Localization;
 using VelnoNo.Client.Services.Browsing;
+using VelnoNo.Client.Services.Servers;
 using VelnoNo.Client.Services.Upselling;
 using VelnoNo.OperatingSystems.Services.Installers;
 
@@ -18,6 +19,7 @@ public class ClientModule : Module
         builder.RegisterType<ViewModelHelper>().AsImplementedInterfaces().SingleInstance();
         builder.RegisterType<UrlsBrowser>().As<IUrlsBrowser>().SingleInstance();
         builder.RegisterType<AccountUpgradeUrlLauncher>().As<IAccountUpgradeUrlLauncher>().SingleInstance();
+        builder.RegisterType<ServersCache>().As<IServersCache>().SingleInstance();
 
         // Activators and navigators hold the window or frame they work on: one of each.
         builder.RegisterAssemblyTypes(ThisAssembly)

@@ -18,6 +18,8 @@ public class RecordingUrlsBrowser : IUrlsBrowser
 
     public string SmartRoutingLearnMore => _urlsBrowser.SmartRoutingLearnMore;
 
+    public string NetShieldLearnMore => _urlsBrowser.NetShieldLearnMore;
+
     public void BrowseTo(string url)
     {
         OpenedUrls.Add(url);

@@ -31,6 +31,10 @@ public class XamlViewsTests
     [InlineData("002_VelnoNoClientCommonUI/src/Assets/Icons/Profiles/SecurityProfileIcon.xaml")]
     [InlineData("002_VelnoNoClientCommonUI/src/Assets/Icons/Profiles/SpeedProfileIcon.xaml")]
     [InlineData("002_VelnoNoClientCommonUI/src/Assets/Icons/Profiles/StreamingProfileIcon.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ConnectionIntentSelectorView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ProfileIconSelectorView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ProfileOptionsSelectorView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ProfileSettingsSelectorView.xaml")]
     public void View_ResolvesAgainstTheBuiltTypes(string xamlPath)
     {
         IReadOnlyList<string> unresolved = XamlView.FindUnresolved(xamlPath);

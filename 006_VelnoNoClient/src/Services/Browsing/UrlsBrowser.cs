@@ -9,6 +9,8 @@ public class UrlsBrowser : IUrlsBrowser
 
     public string SmartRoutingLearnMore => "https://velnono.com/support/smart-routing";
 
+    public string NetShieldLearnMore => "https://velnono.com/support/netshield";
+
     public void BrowseTo(string url)
     {
         Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });

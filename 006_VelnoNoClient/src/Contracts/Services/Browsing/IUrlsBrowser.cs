@@ -6,6 +6,8 @@ public interface IUrlsBrowser
 
     string SmartRoutingLearnMore { get; }
 
+    string NetShieldLearnMore { get; }
+
     /// <summary>
     /// Opens the address in the default browser.
     /// </summary>

@@ -1,0 +1,8 @@
+namespace VelnoNo.Client.Enums;
+
+public enum ConnectAndGoMode
+{
+    Off,
+    Website,
+    Application,
+}

@@ -1,0 +1,22 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+using VelnoNo.Client.Common.Enums;
+using VelnoNo.Client.Core.Bases;
+using VelnoNo.Client.Core.Bases.ViewModels;
+
+namespace VelnoNo.Client.UI.Main.Profiles.Components;
+
+/// <summary>
+/// The profile's icon: its colour and category.
+/// </summary>
+public partial class ProfileIconSelectorViewModel : ViewModelBase
+{
+    [ObservableProperty]
+    public partial ProfileColor SelectedColor { get; set; }
+
+    [ObservableProperty]
+    public partial ProfileCategory SelectedCategory { get; set; }
+
+    public ProfileIconSelectorViewModel(IViewModelHelper viewModelHelper)
+        : base(viewModelHelper)
+    { }
+}
