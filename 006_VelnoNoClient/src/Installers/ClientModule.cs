@@ -4,6 +4,7 @@ using VelnoNo.Client.Core.Bases;
 using VelnoNo.Client.Core.Services.Api;
 using VelnoNo.Client.Localization;
 using VelnoNo.Client.Services.Browsing;
+using VelnoNo.Client.Services.Servers;
 using VelnoNo.Client.Services.Upselling;
 using VelnoNo.Hosts;
 using VelnoNo.OperatingSystems.Services.Installers;
@@ -21,6 +22,7 @@ public class ClientModule : Module
         builder.RegisterType<UrlsBrowser>().As<IUrlsBrowser>().SingleInstance();
         builder.RegisterType<AccountUpgradeUrlLauncher>().As<IAccountUpgradeUrlLauncher>().SingleInstance();
         builder.RegisterType<NpsSurveyApiStandIn>().As<INpsSurveyApiClient>().SingleInstance();
+        builder.RegisterType<ServersCache>().As<IServersCache>().SingleInstance();
 
         // Activators and navigators hold the window or frame they work on: one of each.
         builder.RegisterAssemblyTypes(ThisAssembly)

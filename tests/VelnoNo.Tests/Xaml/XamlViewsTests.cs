@@ -34,6 +34,10 @@ public class XamlViewsTests
     [InlineData("006_VelnoNoClient/src/UI/Dialogs/NpsSurvey/NpsSurveyShellView.xaml")]
     [InlineData("006_VelnoNoClient/src/UI/Dialogs/DebugTools/DebugToolsShellView.xaml")]
     [InlineData("006_VelnoNoClient/src/UI/Dialogs/DebugTools/DebugToolsWindow.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ConnectionIntentSelectorView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ProfileIconSelectorView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ProfileOptionsSelectorView.xaml")]
+    [InlineData("006_VelnoNoClient/src/UI/Main/Profiles/Components/ProfileSettingsSelectorView.xaml")]
     public void View_ResolvesAgainstTheBuiltTypes(string xamlPath)
     {
         IReadOnlyList<string> unresolved = XamlView.FindUnresolved(xamlPath);
