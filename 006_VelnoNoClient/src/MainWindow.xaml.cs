@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using VelnoNo.Client.Services.Activation;
+using VelnoNo.Client.Services.Navigation;
 
 namespace VelnoNo.Client;
 
@@ -17,5 +18,9 @@ public sealed partial class MainWindow : Window
         InitializeComponent();
 
         OverlayActivator.Initialize(this);
+
+        MainViewNavigator mainViewNavigator = App.GetService<MainViewNavigator>();
+        mainViewNavigator.Initialize(MainViewFrame);
+        mainViewNavigator.NavigateToHomeView();
     }
 }

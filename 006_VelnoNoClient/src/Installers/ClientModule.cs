@@ -1,9 +1,12 @@
 using Autofac;
 using VelnoNo.Client.Contracts.Services.Browsing;
+using VelnoNo.Client.Contracts.Services.Settings;
 using VelnoNo.Client.Core.Bases;
 using VelnoNo.Client.Localization;
 using VelnoNo.Client.Services.Browsing;
+using VelnoNo.Client.Services.Settings;
 using VelnoNo.Client.Services.Upselling;
+using VelnoNo.Hosts;
 using VelnoNo.OperatingSystems.Services.Installers;
 
 namespace VelnoNo.Client.Installers;
@@ -18,6 +21,9 @@ public class ClientModule : Module
         builder.RegisterType<ViewModelHelper>().AsImplementedInterfaces().SingleInstance();
         builder.RegisterType<UrlsBrowser>().As<IUrlsBrowser>().SingleInstance();
         builder.RegisterType<AccountUpgradeUrlLauncher>().As<IAccountUpgradeUrlLauncher>().SingleInstance();
+        builder.RegisterType<UserSettings>().As<IUserSettings>().SingleInstance();
+        builder.RegisterType<VpnConnectionStandIn>().AsSelf().AsImplementedInterfaces().SingleInstance();
+        builder.RegisterType<AccountPlanStandIn>().AsSelf().AsImplementedInterfaces().SingleInstance();
 
         // Activators and navigators hold the window or frame they work on: one of each.
         builder.RegisterAssemblyTypes(ThisAssembly)

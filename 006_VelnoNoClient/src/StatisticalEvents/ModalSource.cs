@@ -6,4 +6,5 @@ namespace VelnoNo.StatisticalEvents.Contracts;
 public enum ModalSource
 {
     Initial,
+    ConnectionCard,
 }

@@ -6,4 +6,6 @@ namespace VelnoNo.StatisticalEvents.Contracts;
 public enum ModalTrigger
 {
     SmartRouting,
+    P2P,
+    WrongCountry,
 }

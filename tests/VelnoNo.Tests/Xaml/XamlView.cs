@@ -159,7 +159,8 @@ public static class XamlView
 
     private static Type? FindType(string fullName)
     {
-        return BuiltTypes.Value.FirstOrDefault(t => t.FullName == fullName);
+        return BuiltTypes.Value.FirstOrDefault(t => t.FullName == fullName)
+            ?? typeof(Microsoft.UI.Xaml.UIElement).Assembly.GetType(fullName);
     }
 
     private static List<string> SplitTopLevel(string text, char separator)

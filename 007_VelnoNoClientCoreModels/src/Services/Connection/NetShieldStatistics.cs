@@ -1,0 +1,3 @@
+namespace VelnoNo.Client.Core.Services.Connection;
+
+public record NetShieldStatistics(long NumberOfAdsBlocked, long NumberOfTrackersStopped, long BytesSaved);

@@ -1,0 +1,3 @@
+namespace VelnoNo.Client.Core.Services.Connection;
+
+public record TrafficBytes(long BytesReceived, long BytesSent);
