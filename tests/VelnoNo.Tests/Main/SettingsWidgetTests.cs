@@ -40,25 +40,24 @@ public class SettingsWidgetTests
     public void TeachingTip_StaysClosedOnceDismissed_AlsoAfterARestart()
     {
         string settingsFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
-        SettingsWidgetViewModel Start(out IContainer container)
-        {
-            container = ProgramContainer.Build(new RecordingUrlsBrowser(),
-                builder => builder.RegisterInstance(new UserSettings(settingsFile)).As<IUserSettings>());
-            SettingsWidgetViewModel viewModel = container.Resolve<SettingsWidgetViewModel>();
-            viewModel.Activate();
-            return viewModel;
-        }
+        using IContainer firstRun = StartProgram(settingsFile);
+        SettingsWidgetViewModel firstWidget = firstRun.Resolve<SettingsWidgetViewModel>();
+        firstWidget.Activate();
+        firstWidget.DismissTeachingTipCommand.Execute(null);
+        firstWidget.Deactivate();
+        firstWidget.Activate();
+        using IContainer secondRun = StartProgram(settingsFile);
+        SettingsWidgetViewModel secondWidget = secondRun.Resolve<SettingsWidgetViewModel>();
+        secondWidget.Activate();
 
-        SettingsWidgetViewModel firstRun = Start(out IContainer firstContainer);
-        firstRun.DismissTeachingTipCommand.Execute(null);
-        firstRun.Deactivate();
-        firstRun.Activate();
-        firstContainer.Dispose();
-        SettingsWidgetViewModel secondRun = Start(out IContainer secondContainer);
-        secondContainer.Dispose();
-
-        Assert.False(firstRun.IsExcludedLocationsTeachingTipOpen);
-        Assert.False(secondRun.IsExcludedLocationsTeachingTipOpen);
+        Assert.False(firstWidget.IsExcludedLocationsTeachingTipOpen);
+        Assert.False(secondWidget.IsExcludedLocationsTeachingTipOpen);
         File.Delete(settingsFile);
+    }
+
+    private static IContainer StartProgram(string settingsFile)
+    {
+        return ProgramContainer.Build(new RecordingUrlsBrowser(),
+            builder => builder.RegisterInstance(new UserSettings(settingsFile)).As<IUserSettings>());
     }
 }
