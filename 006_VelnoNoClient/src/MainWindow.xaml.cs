@@ -2,6 +2,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Input;
 using VelnoNo.Client.Core.Services.Activation;
 using VelnoNo.Client.Services.Activation;
+using VelnoNo.Client.Services.Navigation;
 using Windows.System;
 
 namespace VelnoNo.Client;
@@ -20,6 +21,10 @@ public sealed partial class MainWindow : Window
         InitializeComponent();
 
         OverlayActivator.Initialize(this);
+
+        MainViewNavigator mainViewNavigator = App.GetService<MainViewNavigator>();
+        mainViewNavigator.Initialize(MainViewFrame);
+        mainViewNavigator.NavigateToHomeView();
 
         // Ctrl+Shift+D opens the debug tools window.
         KeyboardAccelerator debugToolsAccelerator = new()

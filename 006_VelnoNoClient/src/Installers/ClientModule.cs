@@ -1,10 +1,12 @@
 using Autofac;
 using VelnoNo.Client.Contracts.Services.Browsing;
+using VelnoNo.Client.Contracts.Services.Settings;
 using VelnoNo.Client.Core.Bases;
 using VelnoNo.Client.Core.Services.Api;
 using VelnoNo.Client.Localization;
 using VelnoNo.Client.Services.Browsing;
 using VelnoNo.Client.Services.Servers;
+using VelnoNo.Client.Services.Settings;
 using VelnoNo.Client.Services.Upselling;
 using VelnoNo.Hosts;
 using VelnoNo.OperatingSystems.Services.Installers;
@@ -23,6 +25,9 @@ public class ClientModule : Module
         builder.RegisterType<AccountUpgradeUrlLauncher>().As<IAccountUpgradeUrlLauncher>().SingleInstance();
         builder.RegisterType<NpsSurveyApiStandIn>().As<INpsSurveyApiClient>().SingleInstance();
         builder.RegisterType<ServersCache>().As<IServersCache>().SingleInstance();
+        builder.RegisterType<UserSettings>().As<IUserSettings>().SingleInstance();
+        builder.RegisterType<VpnConnectionStandIn>().AsSelf().AsImplementedInterfaces().SingleInstance();
+        builder.RegisterType<AccountPlanStandIn>().AsSelf().AsImplementedInterfaces().SingleInstance();
 
         // Activators and navigators hold the window or frame they work on: one of each.
         builder.RegisterAssemblyTypes(ThisAssembly)
