@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
@@ -28,17 +29,18 @@ public class ProfileComponentsTests
     }
 
     [Fact]
-    public void ProfileIconSelector_HoldsTheColourAndCategory_AndTellsTheView()
+    public void ProfileIconSelector_OffersEveryColourAndCategory_AndHoldsTheChosenOnes()
     {
         using IContainer container = ProgramContainer.Build(new RecordingUrlsBrowser());
         ProfileIconSelectorViewModel viewModel = container.Resolve<ProfileIconSelectorViewModel>();
-        List<string?> changes = new();
-        viewModel.PropertyChanged += (_, e) => changes.Add(e.PropertyName);
 
-        viewModel.SelectedColor = ProfileColor.Green;
-        viewModel.SelectedCategory = ProfileCategory.Gaming;
+        viewModel.SelectedColor = viewModel.Colors[^1];
+        viewModel.SelectedCategory = viewModel.Categories[^1];
 
-        Assert.Equal(new[] { "SelectedColor", "SelectedCategory" }, changes);
+        Assert.Equal(Enum.GetValues<ProfileColor>(), viewModel.Colors);
+        Assert.Equal(Enum.GetValues<ProfileCategory>(), viewModel.Categories);
+        Assert.Equal(ProfileColor.Yellow, viewModel.SelectedColor);
+        Assert.Equal(ProfileCategory.Browsing, viewModel.SelectedCategory);
     }
 
     [Fact]

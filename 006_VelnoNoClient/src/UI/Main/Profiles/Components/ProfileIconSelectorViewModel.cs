@@ -1,3 +1,4 @@
+using System;
 using CommunityToolkit.Mvvm.ComponentModel;
 using VelnoNo.Client.Common.Enums;
 using VelnoNo.Client.Core.Bases;
@@ -10,6 +11,10 @@ namespace VelnoNo.Client.UI.Main.Profiles.Components;
 /// </summary>
 public partial class ProfileIconSelectorViewModel : ViewModelBase
 {
+    public ProfileColor[] Colors { get; } = Enum.GetValues<ProfileColor>();
+
+    public ProfileCategory[] Categories { get; } = Enum.GetValues<ProfileCategory>();
+
     [ObservableProperty]
     public partial ProfileColor SelectedColor { get; set; }
 
