@@ -30,4 +30,18 @@ public class ProfileColorToBrushConverter : IValueConverter
             _ => Color.FromArgb(255, 30, 136, 229),
         };
     }
+
+    /// <summary>
+    /// The profile colour with the amount added to each of R, G and B, kept within 0 to 255.
+    /// </summary>
+    public static Color GetShiftedColor(ProfileColor profileColor, int amount)
+    {
+        Color color = GetColor(profileColor);
+        return Color.FromArgb(color.A, Shift(color.R, amount), Shift(color.G, amount), Shift(color.B, amount));
+    }
+
+    private static byte Shift(byte channel, int amount)
+    {
+        return (byte)Math.Clamp(channel + amount, 0, 255);
+    }
 }
