@@ -49,6 +49,18 @@ public static class XamlView
                     problems.Add($"{elementType.Name} has no member {attribute.Name.LocalName}");
                 }
 
+                // A ContentDialog shows a button only for a command whose button has a text.
+                string buttonText = attribute.Name.LocalName.Replace("ButtonCommand", "ButtonText");
+                if (element.Name.LocalName == "ContentDialog" && buttonText != attribute.Name.LocalName && element.Attribute(buttonText) is null)
+                {
+                    problems.Add($"{attribute.Name.LocalName} has no button: {buttonText} is not set");
+                }
+
+                if (attribute.Value.StartsWith("ms-appx:///") && !File.Exists(Path.Combine(AppContext.BaseDirectory, attribute.Value[11..])))
+                {
+                    problems.Add($"{attribute.Value} is not copied beside the program");
+                }
+
                 foreach (Match converter in ConverterResource.Matches(attribute.Value))
                 {
                     if (!appResources.Contains(converter.Groups["key"].Value))
