@@ -19,11 +19,13 @@ public class DebugToolsTests
         RecordingOverlayActivator overlayActivator = new();
         RecordingWindowActivator p2PDetectionWindowActivator = new();
         RecordingWindowActivator npsSurveyWindowActivator = new();
+        RecordingWindowActivator upsellCarouselWindowActivator = new();
         using IContainer container = ProgramContainer.Build(new RecordingUrlsBrowser(), builder =>
         {
             builder.RegisterInstance(overlayActivator).As<IMainWindowOverlayActivator>();
             builder.RegisterInstance(p2PDetectionWindowActivator).As<IP2PDetectionWindowActivator>();
             builder.RegisterInstance(npsSurveyWindowActivator).As<INpsSurveyWindowActivator>();
+            builder.RegisterInstance(upsellCarouselWindowActivator).As<IUpsellCarouselWindowActivator>();
         });
         DebugToolsShellViewModel viewModel = container.Resolve<DebugToolsShellViewModel>();
 
@@ -36,10 +38,12 @@ public class DebugToolsTests
         }
         viewModel.ShowP2PDetectionDialogCommand.Execute(null);
         viewModel.ShowNpsSurveyDialogCommand.Execute(null);
+        viewModel.ShowUpsellCarouselDialogCommand.Execute(null);
 
         Assert.Equal(new[] { "SecureCore", "SmartRouting" }, shown);
         Assert.Equal(1, p2PDetectionWindowActivator.Activations);
         Assert.Equal(1, npsSurveyWindowActivator.Activations);
+        Assert.Equal(1, upsellCarouselWindowActivator.Activations);
     }
 
     [Fact]

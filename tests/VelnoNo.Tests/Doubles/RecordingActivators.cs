@@ -6,7 +6,7 @@ namespace VelnoNo.Tests.Doubles;
 /// <summary>
 /// Activators with the WinUI windows and dialogs replaced by counters (WinUI does not run here).
 /// </summary>
-public class RecordingWindowActivator : IP2PDetectionWindowActivator, INpsSurveyWindowActivator
+public class RecordingWindowActivator : IP2PDetectionWindowActivator, INpsSurveyWindowActivator, IUpsellCarouselWindowActivator
 {
     public int Activations { get; private set; }
 

@@ -17,6 +17,7 @@ public partial class DebugToolsShellViewModel : ShellViewModelBase<IDebugToolsWi
     private readonly IMainWindowOverlayActivator _mainWindowOverlayActivator;
     private readonly IP2PDetectionWindowActivator _p2PDetectionWindowActivator;
     private readonly INpsSurveyWindowActivator _npsSurveyWindowActivator;
+    private readonly IUpsellCarouselWindowActivator _upsellCarouselWindowActivator;
 
     [ObservableProperty]
     public partial Overlay SelectedOverlay { get; set; }
@@ -30,12 +31,14 @@ public partial class DebugToolsShellViewModel : ShellViewModelBase<IDebugToolsWi
         IMainWindowOverlayActivator mainWindowOverlayActivator,
         IP2PDetectionWindowActivator p2PDetectionWindowActivator,
         INpsSurveyWindowActivator npsSurveyWindowActivator,
+        IUpsellCarouselWindowActivator upsellCarouselWindowActivator,
         IViewModelHelper viewModelHelper)
         : base(windowActivator, viewModelHelper)
     {
         _mainWindowOverlayActivator = mainWindowOverlayActivator;
         _p2PDetectionWindowActivator = p2PDetectionWindowActivator;
         _npsSurveyWindowActivator = npsSurveyWindowActivator;
+        _upsellCarouselWindowActivator = upsellCarouselWindowActivator;
 
         Overlays = new List<Overlay>
         {
@@ -66,5 +69,11 @@ public partial class DebugToolsShellViewModel : ShellViewModelBase<IDebugToolsWi
     private void ShowNpsSurveyDialog()
     {
         _npsSurveyWindowActivator.Activate();
+    }
+
+    [RelayCommand]
+    private void ShowUpsellCarouselDialog()
+    {
+        _upsellCarouselWindowActivator.Activate();
     }
 }
