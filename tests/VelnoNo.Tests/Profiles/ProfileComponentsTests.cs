@@ -80,7 +80,7 @@ public class ProfileComponentsTests
     [Theory]
     [InlineData("Switzerland", "City", "Geneva,Zurich", "Zurich", "CH#1,CH#2")]
     [InlineData("United States", "State", "California,New York", "California", "US-CA#1,US-CA#2")]
-    [InlineData("Iceland", "City", "", null, "")]
+    [InlineData("Iceland", "Server", "IS#1,IS#2", "IS#1", "")]
     public void LocationLevels_FollowTheSelection_AndHideWhenEmpty(
         string country, string secondLevelHeader, string secondLevel, string? selectedSecondLevel, string thirdLevel)
     {

@@ -12,7 +12,8 @@ namespace VelnoNo.Client.UI.Main.Profiles.Components;
 
 /// <summary>
 /// The profile's connection intent: a feature and a location of up to three levels (country, state or
-/// city, server), each level listing what the one above it holds.
+/// city, server), each level listing what the one above it holds. A country whose servers have
+/// neither state nor city lists its servers at the second level.
 /// </summary>
 public partial class ConnectionIntentSelectorViewModel : ViewModelBase
 {
@@ -76,15 +77,17 @@ public partial class ConnectionIntentSelectorViewModel : ViewModelBase
     {
         IReadOnlyList<Server> servers = value?.Servers ?? new List<Server>();
         bool hasStates = servers.Any(server => server.State is not null);
+        bool hasCities = servers.Any(server => server.City is not null);
 
-        SecondLevelHeader = Localizer.Get(hasStates ? "Connections_Profiles_Location_State" : "Connections_Profiles_Location_City");
-        SecondLevelLocationItems = Group(servers, server => hasStates ? server.State : server.City);
+        SecondLevelHeader = Localizer.Get(hasStates ? "Connections_Profiles_Location_State"
+            : hasCities ? "Connections_Profiles_Location_City" : "Connections_Profiles_Location_Server");
+        SecondLevelLocationItems = Group(servers, server => hasStates ? server.State : hasCities ? server.City : server.Name);
         SelectedSecondLevelLocationItem = null;
     }
 
     partial void OnSelectedSecondLevelLocationItemChanged(LocationItem? value)
     {
-        ThirdLevelLocationItems = Group(value?.Servers ?? new List<Server>(), server => server.Name);
+        ThirdLevelLocationItems = Group(value?.Servers ?? new List<Server>(), server => (server.State ?? server.City) is null ? null : server.Name);
         SelectedThirdLevelLocationItem = null;
     }
 
