@@ -32,16 +32,17 @@ public class ProfileColorToBrushConverter : IValueConverter
     }
 
     /// <summary>
-    /// The profile colour with the amount added to each of R, G and B, kept within 0 to 255.
+    /// The profile colour mixed with a grey level (0 black, 255 white) in the proportion amount/255:
+    /// 0 is the colour itself and 255 the grey level, and the shades between keep the colour's hue.
     /// </summary>
-    public static Color GetShiftedColor(ProfileColor profileColor, int amount)
+    public static Color GetMixedColor(ProfileColor profileColor, byte level, int amount)
     {
         Color color = GetColor(profileColor);
-        return Color.FromArgb(color.A, Shift(color.R, amount), Shift(color.G, amount), Shift(color.B, amount));
+        return Color.FromArgb(color.A, Mix(color.R, level, amount), Mix(color.G, level, amount), Mix(color.B, level, amount));
     }
 
-    private static byte Shift(byte channel, int amount)
+    private static byte Mix(byte channel, byte level, int amount)
     {
-        return (byte)Math.Clamp(channel + amount, 0, 255);
+        return (byte)Math.Round(channel + (level - channel) * Math.Clamp(amount, 0, 255) / 255.0);
     }
 }

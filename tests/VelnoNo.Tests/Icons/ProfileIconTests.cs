@@ -14,19 +14,23 @@ namespace VelnoNo.Tests.Icons;
 public class ProfileIconTests
 {
     [Fact]
-    public void EachProfileColor_MapsToAColourOfItsOwn()
+    public void EachProfileColor_MapsToAColourOfItsOwn_AlsoInDeepShades()
     {
         ProfileColor[] profileColors = Enum.GetValues<ProfileColor>();
+        IValueConverter darkConverter = new ProfileColorToDarkColorConverter();
+        IValueConverter lightConverter = new ProfileColorToLightColorConverter();
 
         Assert.Equal(profileColors.Length, profileColors.Select(ProfileColorToBrushConverter.GetColor).Distinct().Count());
+        Assert.Equal(profileColors.Length, profileColors.Select(color => darkConverter.Convert(color, typeof(Color), "220", string.Empty)).Distinct().Count());
+        Assert.Equal(profileColors.Length, profileColors.Select(color => lightConverter.Convert(color, typeof(Color), "220", string.Empty)).Distinct().Count());
     }
 
     [Theory]
     [InlineData(typeof(ProfileColorToDarkColorConverter), "0", 30, 136, 229)]
     [InlineData(typeof(ProfileColorToLightColorConverter), "0", 30, 136, 229)]
-    [InlineData(typeof(ProfileColorToDarkColorConverter), "40", 0, 96, 189)]
-    [InlineData(typeof(ProfileColorToLightColorConverter), "40", 70, 176, 255)]
-    public void DarkAndLightColours_ShiftTheProfileColourByTheParameter_ClampedAtTheEnds(
+    [InlineData(typeof(ProfileColorToDarkColorConverter), "40", 25, 115, 193)]
+    [InlineData(typeof(ProfileColorToLightColorConverter), "40", 65, 155, 233)]
+    public void DarkAndLightColours_MixTheProfileColourWithBlackOrWhite_InTheParametersProportion(
         Type converterType, string parameter, byte red, byte green, byte blue)
     {
         IValueConverter converter = (IValueConverter)Activator.CreateInstance(converterType)!;
