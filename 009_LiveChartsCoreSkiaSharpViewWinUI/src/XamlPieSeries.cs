@@ -704,10 +704,9 @@ public class XamlPieSeries<TModel, TVisual, TLabel>
         bool ISeries.RequiresFindClosestOnPointerDown => ((ISeries)_baseType).RequiresFindClosestOnPointerDown;
         Func<ChartPoint, string?> ISeries.DataLabelsFormatter { get => ((ISeries)_baseType).DataLabelsFormatter; set => ((ISeries)_baseType).DataLabelsFormatter = value; }
         /// <summary>
-        /// This goes to the Name inherited from XamlSeries, not to the wrapped series. The wrapped
-        /// series' name is set only through SeriesName.
+        /// This is forwarded to the wrapped series' name, the same name that SeriesName sets.
         /// </summary>
-        string? ISeries.Name { get => base.Name; set => base.Name = value; }
+        string? ISeries.Name { get => ((ISeries)_baseType).Name; set => ((ISeries)_baseType).Name = value; }
         /// <inheritdoc cref="ISeries.DataFactory" />
         public DataFactory<TModel?> DataFactory => ((Series<TModel?, TVisual, TLabel>)_baseType).DataFactory;
         /// <inheritdoc cref="ISeries.VisualStates" />
