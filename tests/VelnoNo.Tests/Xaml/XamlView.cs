@@ -195,7 +195,7 @@ public static class XamlView
 
     private static HashSet<string> ReadAppResourceKeys()
     {
-        XDocument app = XDocument.Load(Path.Combine(RepositoryRoot, "006_VelnoNoClient/src/App.xaml"));
+        XDocument app = XDocument.Load(Path.Combine(RepositoryRoot, "VelnoNo.Client/App.xaml"));
         return app.Descendants().Select(e => (string?)e.Attribute(X + "Key")).OfType<string>().ToHashSet();
     }
 
