@@ -15,7 +15,7 @@ namespace VelnoNo.Client.Common.UI.Assets.Animations
     {
         /// <summary>
         /// 10166666 ticks is 1.0166666 s, which is 61 frames at 60 fps. This value must match
-        /// FrameCount, Framerate and the inner class's copy of the constant.
+        /// FrameCount and Framerate.
         /// </summary>
         internal const long c_durationTicks = 10166666;
 
@@ -59,7 +59,7 @@ namespace VelnoNo.Client.Common.UI.Assets.Animations
         /// Frame numbers map onto the 0 to 1 progress range over 61 frames. For example, frame 30
         /// gives 30 / 61 ≈ 0.4918.
         /// </summary>
-        public double FrameToProgress(double frameNumber) => frameNumber / 61;
+        public double FrameToProgress(double frameNumber) => frameNumber / FrameCount;
 
         private Color _foregroundColor = Color.FromArgb(255, 255, 255, 255);
         private ThumbsDownAnimatedIcon_AnimatedVisual _animatedVisual = null;
@@ -85,7 +85,7 @@ namespace VelnoNo.Client.Common.UI.Assets.Animations
 
         private sealed class ThumbsDownAnimatedIcon_AnimatedVisual : IAnimatedVisual, IAnimatedVisual2
         {
-            private const long c_durationTicks = 10166666;
+            private const long c_durationTicks = ThumbsDownAnimatedIcon.c_durationTicks;
             // Fields for reusable CompositionObjects.
             private readonly Compositor _c;
             private readonly ExpressionAnimation _reusableExpressionAnimation;
@@ -323,9 +323,8 @@ namespace VelnoNo.Client.Common.UI.Assets.Animations
                 // This matrix is the identity except that it collapses Z to 0, which keeps the
                 // content flat.
                 result.TransformMatrix = new Matrix4x4(1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1);
-                ContainerVisual visual = result;
-                visual.Children.InsertAtTop(ContainerVisual_1());
-                return visual;
+                result.Children.InsertAtTop(ContainerVisual_1());
+                return result;
             }
 
             // ContainerVisual
@@ -355,9 +354,8 @@ namespace VelnoNo.Client.Common.UI.Assets.Animations
                 result.CenterPoint = new Vector3(8, 8, 0);
                 result.Offset = new Vector3(6, 6, 0);
                 result.Scale = new Vector3(1, 1, 0);
-                ContainerVisual visual = result;
-                visual.Children.InsertAtTop(ContainerVisual_3());
-                return visual;
+                result.Children.InsertAtTop(ContainerVisual_3());
+                return result;
             }
 
             // ContainerVisual
@@ -396,9 +394,8 @@ namespace VelnoNo.Client.Common.UI.Assets.Animations
                 ContainerVisual result;
                 _containerVisual_5 = result = _c.CreateContainerVisual();
                 result.TransformMatrix = new Matrix4x4(1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1);
-                ContainerVisual visual = result;
-                visual.Children.InsertAtTop(ContainerVisual_6());
-                return visual;
+                result.Children.InsertAtTop(ContainerVisual_6());
+                return result;
             }
 
             // ContainerVisual
@@ -427,9 +424,8 @@ namespace VelnoNo.Client.Common.UI.Assets.Animations
                 result.CenterPoint = new Vector3(8, 8, 0);
                 result.Offset = new Vector3(6, 6, 0);
                 result.Scale = new Vector3(1, 1, 0);
-                ContainerVisual visual = result;
-                visual.Children.InsertAtTop(ContainerVisual_8());
-                return visual;
+                result.Children.InsertAtTop(ContainerVisual_8());
+                return result;
             }
 
             // ContainerVisual

@@ -227,29 +227,29 @@ public class ThumbsUpAnimatedIcon : IAnimatedVisualSource, IAnimatedVisualSource
         CanvasGeometry Geometry_1()
         {
             CanvasGeometry result;
-            using (CanvasPathBuilder figure2 = new(null))
+            using (CanvasPathBuilder pathBuilder = new(null))
             {
-                figure2.BeginFigure(new Vector2(6.94f, 1.5f));
-                figure2.AddCubicBezier(new Vector2(6.79f, 1.5f), new Vector2(6.66f, 1.61f), new Vector2(6.63f, 1.75f));
-                figure2.AddLine(new Vector2(6.39f, 2.95f));
-                figure2.AddCubicBezier(new Vector2(6.36f, 3.08f), new Vector2(6.32f, 3.19f), new Vector2(6.25f, 3.3f));
-                figure2.AddLine(new Vector2(5.2f, 5.07f));
-                figure2.AddLine(new Vector2(5.16f, 5.13f));
-                figure2.AddLine(new Vector2(5.1f, 5.18f));
-                figure2.AddLine(new Vector2(3.75f, 6.19f));
-                figure2.AddLine(new Vector2(3.75f, 8.41f));
-                figure2.AddLine(new Vector2(6.01f, 9.7f));
-                figure2.AddCubicBezier(new Vector2(6.07f, 9.74f), new Vector2(6.13f, 9.75f), new Vector2(6.2f, 9.75f));
-                figure2.AddLine(new Vector2(8.85f, 9.75f));
-                figure2.AddCubicBezier(new Vector2(9.01f, 9.75f), new Vector2(9.15f, 9.65f), new Vector2(9.2f, 9.5f));
-                figure2.AddLine(new Vector2(10.54f, 5.75f));
-                figure2.AddCubicBezier(new Vector2(10.63f, 5.51f), new Vector2(10.45f, 5.25f), new Vector2(10.19f, 5.25f));
-                figure2.AddLine(new Vector2(8.25f, 5.25f));
-                figure2.AddCubicBezier(new Vector2(8.07f, 5.25f), new Vector2(7.92f, 5.13f), new Vector2(7.88f, 4.95f));
-                figure2.AddLine(new Vector2(7.24f, 1.75f));
-                figure2.AddCubicBezier(new Vector2(7.21f, 1.61f), new Vector2(7.09f, 1.5f), new Vector2(6.94f, 1.5f));
-                figure2.EndFigure(CanvasFigureLoop.Closed);
-                result = CanvasGeometry.CreatePath(figure2);
+                pathBuilder.BeginFigure(new Vector2(6.94f, 1.5f));
+                pathBuilder.AddCubicBezier(new Vector2(6.79f, 1.5f), new Vector2(6.66f, 1.61f), new Vector2(6.63f, 1.75f));
+                pathBuilder.AddLine(new Vector2(6.39f, 2.95f));
+                pathBuilder.AddCubicBezier(new Vector2(6.36f, 3.08f), new Vector2(6.32f, 3.19f), new Vector2(6.25f, 3.3f));
+                pathBuilder.AddLine(new Vector2(5.2f, 5.07f));
+                pathBuilder.AddLine(new Vector2(5.16f, 5.13f));
+                pathBuilder.AddLine(new Vector2(5.1f, 5.18f));
+                pathBuilder.AddLine(new Vector2(3.75f, 6.19f));
+                pathBuilder.AddLine(new Vector2(3.75f, 8.41f));
+                pathBuilder.AddLine(new Vector2(6.01f, 9.7f));
+                pathBuilder.AddCubicBezier(new Vector2(6.07f, 9.74f), new Vector2(6.13f, 9.75f), new Vector2(6.2f, 9.75f));
+                pathBuilder.AddLine(new Vector2(8.85f, 9.75f));
+                pathBuilder.AddCubicBezier(new Vector2(9.01f, 9.75f), new Vector2(9.15f, 9.65f), new Vector2(9.2f, 9.5f));
+                pathBuilder.AddLine(new Vector2(10.54f, 5.75f));
+                pathBuilder.AddCubicBezier(new Vector2(10.63f, 5.51f), new Vector2(10.45f, 5.25f), new Vector2(10.19f, 5.25f));
+                pathBuilder.AddLine(new Vector2(8.25f, 5.25f));
+                pathBuilder.AddCubicBezier(new Vector2(8.07f, 5.25f), new Vector2(7.92f, 5.13f), new Vector2(7.88f, 4.95f));
+                pathBuilder.AddLine(new Vector2(7.24f, 1.75f));
+                pathBuilder.AddCubicBezier(new Vector2(7.21f, 1.61f), new Vector2(7.09f, 1.5f), new Vector2(6.94f, 1.5f));
+                pathBuilder.EndFigure(CanvasFigureLoop.Closed);
+                result = CanvasGeometry.CreatePath(pathBuilder);
             }
             return result;
         }
@@ -257,17 +257,17 @@ public class ThumbsUpAnimatedIcon : IAnimatedVisualSource, IAnimatedVisualSource
         CanvasGeometry Geometry_2()
         {
             CanvasGeometry result;
-            using (CanvasPathBuilder figure2 = new(null))
+            using (CanvasPathBuilder pathBuilder = new(null))
             {
-                figure2.BeginFigure(new Vector2(1.5f, 9.75f));
-                figure2.AddLine(new Vector2(2.63f, 9.75f));
-                figure2.AddCubicBezier(new Vector2(2.84f, 9.75f), new Vector2(3f, 9.59f), new Vector2(3f, 9.38f));
-                figure2.AddLine(new Vector2(3f, 4.88f));
-                figure2.AddCubicBezier(new Vector2(3f, 4.67f), new Vector2(2.84f, 4.5f), new Vector2(2.63f, 4.5f));
-                figure2.AddLine(new Vector2(1.5f, 4.5f));
-                figure2.AddLine(new Vector2(1.5f, 9.75f));
-                figure2.EndFigure(CanvasFigureLoop.Closed);
-                result = _geometry_2 = CanvasGeometry.CreatePath(figure2);
+                pathBuilder.BeginFigure(new Vector2(1.5f, 9.75f));
+                pathBuilder.AddLine(new Vector2(2.63f, 9.75f));
+                pathBuilder.AddCubicBezier(new Vector2(2.84f, 9.75f), new Vector2(3f, 9.59f), new Vector2(3f, 9.38f));
+                pathBuilder.AddLine(new Vector2(3f, 4.88f));
+                pathBuilder.AddCubicBezier(new Vector2(3f, 4.67f), new Vector2(2.84f, 4.5f), new Vector2(2.63f, 4.5f));
+                pathBuilder.AddLine(new Vector2(1.5f, 4.5f));
+                pathBuilder.AddLine(new Vector2(1.5f, 9.75f));
+                pathBuilder.EndFigure(CanvasFigureLoop.Closed);
+                result = _geometry_2 = CanvasGeometry.CreatePath(pathBuilder);
             }
             return result;
         }
@@ -275,32 +275,32 @@ public class ThumbsUpAnimatedIcon : IAnimatedVisualSource, IAnimatedVisualSource
         CanvasGeometry Geometry_3()
         {
             CanvasGeometry result;
-            using (CanvasPathBuilder figure2 = new(null))
+            using (CanvasPathBuilder pathBuilder = new(null))
             {
-                figure2.BeginFigure(new Vector2(6.94f, 0.75f));
-                figure2.AddCubicBezier(new Vector2(7.44f, 0.75f), new Vector2(7.88f, 1.1f), new Vector2(7.98f, 1.6f));
-                figure2.AddLine(new Vector2(8.56f, 4.5f));
-                figure2.AddLine(new Vector2(10.19f, 4.5f));
-                figure2.AddCubicBezier(new Vector2(10.97f, 4.5f), new Vector2(11.51f, 5.27f), new Vector2(11.25f, 6f));
-                figure2.AddLine(new Vector2(9.91f, 9.75f));
-                figure2.AddCubicBezier(new Vector2(9.75f, 10.2f), new Vector2(9.32f, 10.5f), new Vector2(8.85f, 10.5f));
-                figure2.AddLine(new Vector2(6.2f, 10.5f));
-                figure2.AddCubicBezier(new Vector2(6f, 10.5f), new Vector2(5.81f, 10.45f), new Vector2(5.64f, 10.35f));
-                figure2.AddLine(new Vector2(3.75f, 9.27f));
-                figure2.AddLine(new Vector2(3.75f, 9.38f));
-                figure2.AddCubicBezier(new Vector2(3.75f, 10f), new Vector2(3.25f, 10.5f), new Vector2(2.63f, 10.5f));
-                figure2.AddLine(new Vector2(0.75f, 10.5f));
-                figure2.AddLine(new Vector2(0.75f, 3.75f));
-                figure2.AddLine(new Vector2(2.63f, 3.75f));
-                figure2.AddCubicBezier(new Vector2(3.25f, 3.75f), new Vector2(3.75f, 4.26f), new Vector2(3.75f, 4.88f));
-                figure2.AddLine(new Vector2(3.75f, 5.25f));
-                figure2.AddLine(new Vector2(4.59f, 4.62f));
-                figure2.AddLine(new Vector2(5.61f, 2.92f));
-                figure2.AddCubicBezier(new Vector2(5.63f, 2.88f), new Vector2(5.65f, 2.84f), new Vector2(5.66f, 2.8f));
-                figure2.AddLine(new Vector2(5.9f, 1.6f));
-                figure2.AddCubicBezier(new Vector2(6f, 1.1f), new Vector2(6.44f, 0.75f), new Vector2(6.94f, 0.75f));
-                figure2.EndFigure(CanvasFigureLoop.Closed);
-                result = _geometry_3 = CanvasGeometry.CreatePath(figure2);
+                pathBuilder.BeginFigure(new Vector2(6.94f, 0.75f));
+                pathBuilder.AddCubicBezier(new Vector2(7.44f, 0.75f), new Vector2(7.88f, 1.1f), new Vector2(7.98f, 1.6f));
+                pathBuilder.AddLine(new Vector2(8.56f, 4.5f));
+                pathBuilder.AddLine(new Vector2(10.19f, 4.5f));
+                pathBuilder.AddCubicBezier(new Vector2(10.97f, 4.5f), new Vector2(11.51f, 5.27f), new Vector2(11.25f, 6f));
+                pathBuilder.AddLine(new Vector2(9.91f, 9.75f));
+                pathBuilder.AddCubicBezier(new Vector2(9.75f, 10.2f), new Vector2(9.32f, 10.5f), new Vector2(8.85f, 10.5f));
+                pathBuilder.AddLine(new Vector2(6.2f, 10.5f));
+                pathBuilder.AddCubicBezier(new Vector2(6f, 10.5f), new Vector2(5.81f, 10.45f), new Vector2(5.64f, 10.35f));
+                pathBuilder.AddLine(new Vector2(3.75f, 9.27f));
+                pathBuilder.AddLine(new Vector2(3.75f, 9.38f));
+                pathBuilder.AddCubicBezier(new Vector2(3.75f, 10f), new Vector2(3.25f, 10.5f), new Vector2(2.63f, 10.5f));
+                pathBuilder.AddLine(new Vector2(0.75f, 10.5f));
+                pathBuilder.AddLine(new Vector2(0.75f, 3.75f));
+                pathBuilder.AddLine(new Vector2(2.63f, 3.75f));
+                pathBuilder.AddCubicBezier(new Vector2(3.25f, 3.75f), new Vector2(3.75f, 4.26f), new Vector2(3.75f, 4.88f));
+                pathBuilder.AddLine(new Vector2(3.75f, 5.25f));
+                pathBuilder.AddLine(new Vector2(4.59f, 4.62f));
+                pathBuilder.AddLine(new Vector2(5.61f, 2.92f));
+                pathBuilder.AddCubicBezier(new Vector2(5.63f, 2.88f), new Vector2(5.65f, 2.84f), new Vector2(5.66f, 2.8f));
+                pathBuilder.AddLine(new Vector2(5.9f, 1.6f));
+                pathBuilder.AddCubicBezier(new Vector2(6f, 1.1f), new Vector2(6.44f, 0.75f), new Vector2(6.94f, 0.75f));
+                pathBuilder.EndFigure(CanvasFigureLoop.Closed);
+                result = _geometry_3 = CanvasGeometry.CreatePath(pathBuilder);
             }
             return result;
         }
@@ -315,27 +315,27 @@ public class ThumbsUpAnimatedIcon : IAnimatedVisualSource, IAnimatedVisualSource
         CanvasGeometry Geometry_5()
         {
             CanvasGeometry result;
-            using (CanvasPathBuilder figure2 = new(null))
+            using (CanvasPathBuilder pathBuilder = new(null))
             {
-                figure2.BeginFigure(new Vector2(2.14f, 3.57f));
-                figure2.AddLine(new Vector2(2.47f, 2.73f));
-                figure2.AddCubicBezier(new Vector2(2.52f, 2.61f), new Vector2(2.61f, 2.52f), new Vector2(2.73f, 2.47f));
-                figure2.AddLine(new Vector2(3.57f, 2.14f));
-                figure2.AddCubicBezier(new Vector2(3.8f, 2.05f), new Vector2(3.8f, 1.7f), new Vector2(3.57f, 1.61f));
-                figure2.AddLine(new Vector2(2.73f, 1.28f));
-                figure2.AddCubicBezier(new Vector2(2.61f, 1.23f), new Vector2(2.52f, 1.14f), new Vector2(2.47f, 1.02f));
-                figure2.AddLine(new Vector2(2.14f, 0.18f));
-                figure2.AddCubicBezier(new Vector2(2.05f, -0.05f), new Vector2(1.7f, -0.05f), new Vector2(1.61f, 0.18f));
-                figure2.AddLine(new Vector2(1.28f, 1.02f));
-                figure2.AddCubicBezier(new Vector2(1.23f, 1.14f), new Vector2(1.14f, 1.23f), new Vector2(1.02f, 1.28f));
-                figure2.AddLine(new Vector2(0.18f, 1.61f));
-                figure2.AddCubicBezier(new Vector2(-0.05f, 1.7f), new Vector2(-0.05f, 2.05f), new Vector2(0.18f, 2.14f));
-                figure2.AddLine(new Vector2(1.02f, 2.47f));
-                figure2.AddCubicBezier(new Vector2(1.14f, 2.52f), new Vector2(1.23f, 2.61f), new Vector2(1.28f, 2.73f));
-                figure2.AddLine(new Vector2(1.61f, 3.57f));
-                figure2.AddCubicBezier(new Vector2(1.7f, 3.8f), new Vector2(2.05f, 3.8f), new Vector2(2.14f, 3.57f));
-                figure2.EndFigure(CanvasFigureLoop.Closed);
-                result = CanvasGeometry.CreatePath(figure2);
+                pathBuilder.BeginFigure(new Vector2(2.14f, 3.57f));
+                pathBuilder.AddLine(new Vector2(2.47f, 2.73f));
+                pathBuilder.AddCubicBezier(new Vector2(2.52f, 2.61f), new Vector2(2.61f, 2.52f), new Vector2(2.73f, 2.47f));
+                pathBuilder.AddLine(new Vector2(3.57f, 2.14f));
+                pathBuilder.AddCubicBezier(new Vector2(3.8f, 2.05f), new Vector2(3.8f, 1.7f), new Vector2(3.57f, 1.61f));
+                pathBuilder.AddLine(new Vector2(2.73f, 1.28f));
+                pathBuilder.AddCubicBezier(new Vector2(2.61f, 1.23f), new Vector2(2.52f, 1.14f), new Vector2(2.47f, 1.02f));
+                pathBuilder.AddLine(new Vector2(2.14f, 0.18f));
+                pathBuilder.AddCubicBezier(new Vector2(2.05f, -0.05f), new Vector2(1.7f, -0.05f), new Vector2(1.61f, 0.18f));
+                pathBuilder.AddLine(new Vector2(1.28f, 1.02f));
+                pathBuilder.AddCubicBezier(new Vector2(1.23f, 1.14f), new Vector2(1.14f, 1.23f), new Vector2(1.02f, 1.28f));
+                pathBuilder.AddLine(new Vector2(0.18f, 1.61f));
+                pathBuilder.AddCubicBezier(new Vector2(-0.05f, 1.7f), new Vector2(-0.05f, 2.05f), new Vector2(0.18f, 2.14f));
+                pathBuilder.AddLine(new Vector2(1.02f, 2.47f));
+                pathBuilder.AddCubicBezier(new Vector2(1.14f, 2.52f), new Vector2(1.23f, 2.61f), new Vector2(1.28f, 2.73f));
+                pathBuilder.AddLine(new Vector2(1.61f, 3.57f));
+                pathBuilder.AddCubicBezier(new Vector2(1.7f, 3.8f), new Vector2(2.05f, 3.8f), new Vector2(2.14f, 3.57f));
+                pathBuilder.EndFigure(CanvasFigureLoop.Closed);
+                result = CanvasGeometry.CreatePath(pathBuilder);
             }
             return result;
         }
