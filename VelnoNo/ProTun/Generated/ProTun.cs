@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace VelnoNo.ProTun.Generated {
 /// <summary>
-/// The FfiCoverterTypeConfigUpdate class.
+/// The FfiConverterTypeConfigUpdate class.
 /// </summary>
 class FfiConverterTypeConfigUpdate : FfiConverterRustBuffer<ConfigUpdate> {
     public static FfiConverterTypeConfigUpdate INSTANCE = new FfiConverterTypeConfigUpdate();
@@ -39,7 +39,7 @@ class FfiConverterTypeConfigUpdate : FfiConverterRustBuffer<ConfigUpdate> {
 }
 
 /// <summary>
-/// The FfiCoverterTypeCookie class.
+/// The FfiConverterTypeCookie class.
 /// </summary>
 class FfiConverterTypeCookie : FfiConverterRustBuffer<Cookie> {
     public static FfiConverterTypeCookie INSTANCE = new FfiConverterTypeCookie();
@@ -73,7 +73,7 @@ public record Cookie (
 ) {}
 
 /// <summary>
-/// The FfiCoverterTypeCookies class.
+/// The FfiConverterTypeCookies class.
 /// </summary>
 class FfiConverterTypeCookies : FfiConverterRustBuffer<Cookies> {
     public static FfiConverterTypeCookies INSTANCE = new FfiConverterTypeCookies();
@@ -105,7 +105,7 @@ public record Cookies (
 ) {}
 
 /// <summary>
-/// The FfiCoverterTypeCoordinates class.
+/// The FfiConverterTypeCoordinates class.
 /// </summary>
 class FfiConverterTypeCoordinates : FfiConverterRustBuffer<Coordinates> {
     public static FfiConverterTypeCoordinates INSTANCE = new FfiConverterTypeCoordinates();
@@ -142,7 +142,7 @@ public record Coordinates (
 ) {}
 
 /// <summary>
-/// The FfiCoverterTypeForkSelectorInfo class.
+/// The FfiConverterTypeForkSelectorInfo class.
 /// </summary>
 class FfiConverterTypeForkSelectorInfo : FfiConverterRustBuffer<ForkSelectorInfo> {
     public static FfiConverterTypeForkSelectorInfo INSTANCE = new FfiConverterTypeForkSelectorInfo();
@@ -176,7 +176,7 @@ public record ForkSelectorInfo (
 ) {}
 
 /// <summary>
-/// The FfiCoverterTypeInitialConnectionConfig class.
+/// The FfiConverterTypeInitialConnectionConfig class.
 /// </summary>
 class FfiConverterTypeInitialConnectionConfig : FfiConverterRustBuffer<InitialConnectionConfig> {
     public static FfiConverterTypeInitialConnectionConfig INSTANCE = new FfiConverterTypeInitialConnectionConfig();
